@@ -1,0 +1,3 @@
+public class SetManager : Singleton<SetManager>
+{
+}
