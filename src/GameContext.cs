@@ -7,8 +7,7 @@ public class GameContext : MonoBehaviour
 
 	void Awake()
 	{
-		// -1 equals SleepTimeout.NeverSleep, so the screen stays on.
-		Screen.sleepTimeout = (-1);
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// Later copies destroy themselves and return before any setup, so registration runs only
 		// once.
 		if (gameContext) {
